@@ -18,7 +18,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper.AcctivityInternalService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -30,31 +30,8 @@ namespace smartBrokerSuiteIB_V1_Wrapper.AcctivityInternalService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1 = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                do {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
-                }
-                while ((PropertyChanged1 != PropertyChanged2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1 = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                do {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
-                }
-                while ((PropertyChanged1 != PropertyChanged2));
-            }
-        }
-        
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -716,7 +693,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper.AcctivityInternalService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string ShortNameField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -780,31 +757,8 @@ namespace smartBrokerSuiteIB_V1_Wrapper.AcctivityInternalService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1 = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                do {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
-                }
-                while ((PropertyChanged1 != PropertyChanged2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1 = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                do {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
-                }
-                while ((PropertyChanged1 != PropertyChanged2));
-            }
-        }
-        
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -826,7 +780,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper.AcctivityInternalService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string GroupNameField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -864,31 +818,8 @@ namespace smartBrokerSuiteIB_V1_Wrapper.AcctivityInternalService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1 = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                do {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
-                }
-                while ((PropertyChanged1 != PropertyChanged2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1 = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                do {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
-                }
-                while ((PropertyChanged1 != PropertyChanged2));
-            }
-        }
-        
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -913,7 +844,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper.AcctivityInternalService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private IBUser PrimaryAccountManagerField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -964,31 +895,8 @@ namespace smartBrokerSuiteIB_V1_Wrapper.AcctivityInternalService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1 = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                do {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
-                }
-                while ((PropertyChanged1 != PropertyChanged2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1 = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                do {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
-                }
-                while ((PropertyChanged1 != PropertyChanged2));
-            }
-        }
-        
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
