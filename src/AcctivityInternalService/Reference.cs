@@ -902,4 +902,284 @@ namespace smartBrokerSuiteIB_V1_Wrapper.AcctivityInternalService {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ActivityType", Namespace="http://schemas.datacontract.org/2004/07/smartBrokerSuiteIB.Infrastructure")]
+    public enum ActivityType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ClientMeeting = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CorporateMeeting = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Email = 2,
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Sector", Namespace="http://schemas.datacontract.org/2004/07/smartBrokerSuiteIB.Model")]
+    [System.SerializableAttribute()]
+    public class Sector : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int sectorIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string sectorNameField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int sectorId {
+            get {
+                return this.sectorIdField;
+            }
+            set {
+                if ((this.sectorIdField.Equals(value) != true)) {
+                    this.sectorIdField = value;
+                    this.RaisePropertyChanged("sectorId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string sectorName {
+            get {
+                return this.sectorNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.sectorNameField, value) != true)) {
+                    this.sectorNameField = value;
+                    this.RaisePropertyChanged("sectorName");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DTOActivity", Namespace="http://schemas.datacontract.org/2004/07/smartBrokerSuiteIB_V1")]
+    [System.SerializableAttribute()]
+    public class DTOActivity : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ACTIVITYDETAILSField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int ACTIVITYIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private IBUser ACTIVITYOWNERField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private Attachement[] ATTACHEMENTSField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private Contact CONTACTField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ENTRYDATEField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private FollowUp FOLLOWUPField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool FOLLOWUPREQUIREDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private IBUser[] PARTICIPANTSField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SUBJECTField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private Tag[] TAGSField;
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ACTIVITYDETAILS {
+            get {
+                return this.ACTIVITYDETAILSField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ACTIVITYDETAILSField, value) != true)) {
+                    this.ACTIVITYDETAILSField = value;
+                    this.RaisePropertyChanged("ACTIVITYDETAILS");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ACTIVITYID {
+            get {
+                return this.ACTIVITYIDField;
+            }
+            set {
+                if ((this.ACTIVITYIDField.Equals(value) != true)) {
+                    this.ACTIVITYIDField = value;
+                    this.RaisePropertyChanged("ACTIVITYID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public IBUser ACTIVITYOWNER {
+            get {
+                return this.ACTIVITYOWNERField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ACTIVITYOWNERField, value) != true)) {
+                    this.ACTIVITYOWNERField = value;
+                    this.RaisePropertyChanged("ACTIVITYOWNER");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Attachement[] ATTACHEMENTS {
+            get {
+                return this.ATTACHEMENTSField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ATTACHEMENTSField, value) != true)) {
+                    this.ATTACHEMENTSField = value;
+                    this.RaisePropertyChanged("ATTACHEMENTS");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Contact CONTACT {
+            get {
+                return this.CONTACTField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CONTACTField, value) != true)) {
+                    this.CONTACTField = value;
+                    this.RaisePropertyChanged("CONTACT");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ENTRYDATE {
+            get {
+                return this.ENTRYDATEField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ENTRYDATEField, value) != true)) {
+                    this.ENTRYDATEField = value;
+                    this.RaisePropertyChanged("ENTRYDATE");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FollowUp FOLLOWUP {
+            get {
+                return this.FOLLOWUPField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FOLLOWUPField, value) != true)) {
+                    this.FOLLOWUPField = value;
+                    this.RaisePropertyChanged("FOLLOWUP");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool FOLLOWUPREQUIRED {
+            get {
+                return this.FOLLOWUPREQUIREDField;
+            }
+            set {
+                if ((this.FOLLOWUPREQUIREDField.Equals(value) != true)) {
+                    this.FOLLOWUPREQUIREDField = value;
+                    this.RaisePropertyChanged("FOLLOWUPREQUIRED");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public IBUser[] PARTICIPANTS {
+            get {
+                return this.PARTICIPANTSField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PARTICIPANTSField, value) != true)) {
+                    this.PARTICIPANTSField = value;
+                    this.RaisePropertyChanged("PARTICIPANTS");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SUBJECT {
+            get {
+                return this.SUBJECTField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SUBJECTField, value) != true)) {
+                    this.SUBJECTField = value;
+                    this.RaisePropertyChanged("SUBJECT");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Tag[] TAGS {
+            get {
+                return this.TAGSField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TAGSField, value) != true)) {
+                    this.TAGSField = value;
+                    this.RaisePropertyChanged("TAGS");
+                }
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
 }
