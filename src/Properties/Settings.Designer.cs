@@ -7,7 +7,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper.Properties {
         
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         
-         public static Settings Default {
+        public static Settings Default {
             get {
                 return defaultInstance;
             }
